@@ -1,8 +1,6 @@
-using System.Collections;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using ChangePersona;
 using Xunit;
 
 // Forms made on parallel threads under Mono abort the run: one test at a time.
@@ -21,10 +19,10 @@ namespace ChangePersona.Tests
                 var requestingCountry = (ComboBox)form.Controls["requestingCountry"];
 
                 Assert.Equal(new[] { "Marketing", "Management", "Legal", "FCC", "Finance", "Sales" },
-                    ((IEnumerable)purposeOfUse.DataSource).Cast<object>().Select(purposeOfUse.GetItemText));
+                    purposeOfUse.Items.Cast<object>().Select(purposeOfUse.GetItemText));
                 Assert.Equal(132, purposeOfUse.SelectedValue);
                 Assert.Equal(new[] { "United Kingdom", "United States", "Germany", "China" },
-                    ((IEnumerable)requestingCountry.DataSource).Cast<object>().Select(requestingCountry.GetItemText));
+                    requestingCountry.Items.Cast<object>().Select(requestingCountry.GetItemText));
                 Assert.Equal("GB", requestingCountry.SelectedValue);
                 Assert.False(form.Controls["uniqueUserName"].Enabled);
                 Assert.False(requestingCountry.Enabled);
