@@ -94,9 +94,9 @@ namespace ChangePersona
             {
                 { "isRunAsUserEnable", isRunAsUserEnable.Checked.ToString() },
                 { "uniqueUserName", uniqueUserName.Text },
-                { "purposeOfUse", purposeOfUse.SelectedValue.ToString() },
+                { "purposeOfUse", purposeOfUse.SelectedValue?.ToString() },
                 { "isApplyLocalisationEnable", isApplyLocalisationEnable.Checked.ToString() },
-                { "requestingCountry", requestingCountry.SelectedValue.ToString() },
+                { "requestingCountry", requestingCountry.SelectedValue?.ToString() },
                 { "isRestrictedTextEnable", isRestrictedTextEnable.Checked.ToString() },
                 { "restrictedTextValue", restrictedTextValue.Text },
                 { "isDataRedactionEnable", isDataRedactionEnable.Checked.ToString() }

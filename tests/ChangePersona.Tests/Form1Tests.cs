@@ -48,8 +48,10 @@ namespace ChangePersona.Tests
             }
         }
 
-        [Fact]
-        public void ApplyChangesShowsTheRedactionFlag()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ApplyChangesShowsTheRedactionFlag(bool typeFreeText)
         {
             using (var form = new Form1())
             using (var timer = new Timer { Interval = 200 })
@@ -58,6 +60,19 @@ namespace ChangePersona.Tests
                 ((CheckBox)form.Controls["isDataRedactionEnable"]).Checked = true;
                 ((ComboBox)form.Controls["purposeOfUse"]).SelectedValue = 135;
                 ((ComboBox)form.Controls["requestingCountry"]).SelectedValue = "DE";
+                if (typeFreeText)
+                {
+                    // A key typed into each list's edit box (Mono's textbox_ctrl) leaves nothing selected.
+                    foreach (var list in new[] { "purposeOfUse", "requestingCountry" })
+                    {
+                        var editBox = typeof(ComboBox)
+                            .GetField("textbox_ctrl", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .GetValue(form.Controls[list]);
+                        typeof(Control)
+                            .GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(editBox, new object[] { new KeyPressEventArgs('R') });
+                    }
+                }
                 string shown = null;
                 timer.Tick += (sender, e) =>
                 {
